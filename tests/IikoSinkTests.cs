@@ -22,6 +22,7 @@ namespace Plugin.Extension.Tests
         [InlineData(LogEventLevel.Information, false, "Info 1,5")]
         [InlineData(LogEventLevel.Error, true, "Error 1,5 boom")]
         [InlineData(LogEventLevel.Error, false, "Error 1,5")]
+        [InlineData(LogEventLevel.Fatal, true, "Error 1,5 boom")]
         [InlineData(LogEventLevel.Warning, true, "Warn 1,5")]
         [InlineData(LogEventLevel.Debug, false, "Warn 1,5")]
         public void HandsEachLevelToTheHostLog(LogEventLevel level, bool withException, string expected)

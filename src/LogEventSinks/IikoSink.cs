@@ -17,12 +17,12 @@ namespace Plugin.Extension.LogEventSinks
         public void Emit(LogEvent logEvent)
         {
             var message = logEvent.RenderMessage(_formatProvider);
-            // Only Error events pass their exception on to the host log.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Error and Fatal events go to the host's Error, with their exception.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
             }
@@ -32,7 +32,7 @@ namespace Plugin.Extension.LogEventSinks
             }
             else
             {
-                // Fatal, Warning, Debug and Verbose all end up here as warnings, and their
+                // Warning, Debug and Verbose all end up here as warnings, and their
                 // exceptions are dropped.
                 PluginContext.Log.Warn(message);
             }
